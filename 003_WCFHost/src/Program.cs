@@ -68,4 +68,8 @@ namespace WCFHost
     public class ListOrder: System.Collections.Generic.List<Order>
     {
     }
+
+    public class Order
+    {
+    }
 }
