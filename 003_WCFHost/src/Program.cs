@@ -14,11 +14,11 @@ namespace WCFHost
             {
                 #region 开启教师
                 // Configuration for each host is read from the application config by service type.
-                ServiceHost teacherHost = new ServiceHost(typeof(TeacherService));
+                using ServiceHost teacherHost = new ServiceHost(typeof(TeacherService));
                 #endregion
 
                 #region 测试订单
-                ServiceHost testHost = new ServiceHost(typeof(TestService));
+                using ServiceHost testHost = new ServiceHost(typeof(TestService));
                 #endregion
 
                 #region 开启学生 教师
@@ -55,8 +55,6 @@ namespace WCFHost
                 // Console.Read blocks until input arrives; the hosts stay open only while this
                 // call waits, so removing it closes all three services immediately.
                 Console.Read();
-                // Only host is disposed by the using block; teacherHost and testHost are not
-                // closed if an exception occurs earlier.
                 host.Close();
                 teacherHost.Close();
                 testHost.Close();
